@@ -34,7 +34,7 @@ namespace ASP {
     /// button inside the master page's MainContent.
     /// </summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class changepassword_aspx : ChangePassword, System.Web.IHttpHandler {
+    public class changepassword_aspx : global::ChangePassword, System.Web.IHttpHandler {
         
         private static bool @__initialized;
         
