@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Web.UI;
+using System.Web.UI.WebControls;
 
 namespace AjaxControlToolkit
 {
@@ -11,15 +12,25 @@ namespace AjaxControlToolkit
     [Flags]
     public enum FilterTypes { Custom = 1, Numbers = 2, UppercaseLetters = 4, LowercaseLetters = 8 }
 
+    /// <summary>
+    /// Each extender sets its controls' first state on the server and writes one script of
+    /// document-wide listeners that find the controls by id when an event comes, so the behaviour
+    /// holds after an UpdatePanel replaces them.
+    /// </summary>
     public abstract class ExtenderBase : ExtenderControl
     {
         protected override IEnumerable<ScriptDescriptor> GetScriptDescriptors(Control targetControl) { return new ScriptDescriptor[0]; }
 
         protected override IEnumerable<ScriptReference> GetScriptReferences() { return new ScriptReference[0]; }
 
+        protected Control Find(string id)
+        {
+            return NamingContainer.FindControl(id);
+        }
+
         protected string ClientIdOf(string id)
         {
-            Control c = NamingContainer.FindControl(id);
+            Control c = Find(id);
             return c == null ? id : c.ClientID;
         }
 
@@ -27,21 +38,32 @@ namespace AjaxControlToolkit
 
         protected override void Render(HtmlTextWriter writer)
         {
-            writer.Write("<script type=\"text/javascript\">(function(){var t=document.getElementById('" + ClientIdOf(TargetControlID) + "');if(!t)return;" + Script() + "})();</script>");
+            writer.Write("<script type=\"text/javascript\">(function(){var id='" + ClientIdOf(TargetControlID) + "';" + Script() + "})();</script>");
         }
     }
 
-    /// <summary>Keeps its panel hidden until the target text box is clicked; a click elsewhere hides it.</summary>
+    /// <summary>Keeps its panel hidden until the target text box is clicked, then shows it below the box; a click elsewhere hides it.</summary>
     public class PopupControlExtender : ExtenderBase
     {
         public string PopupControlID { get; set; }
         public PopupControlPopupPosition Position { get; set; }
 
+        protected override void OnPreRender(EventArgs e)
+        {
+            base.OnPreRender(e);
+            WebControl popup = Find(PopupControlID) as WebControl;
+            if (popup != null)
+            {
+                popup.Style["display"] = "none";
+                popup.Style["position"] = "fixed";
+                popup.Style["z-index"] = "1000";
+            }
+        }
+
         protected override string Script()
         {
-            return "var p=document.getElementById('" + ClientIdOf(PopupControlID) + "');if(!p)return;p.style.display='none';p.style.position='absolute';p.style.zIndex=1000;"
-                + "t.onclick=function(){p.style.display='block';};"
-                + "document.addEventListener('click',function(e){if(e.target!==t&&!p.contains(e.target))p.style.display='none';});";
+            return "var pid='" + ClientIdOf(PopupControlID) + "';document.addEventListener('click',function(e){var t=document.getElementById(id),p=document.getElementById(pid);if(!t||!p)return;"
+                + "if(e.target===t){var r=t.getBoundingClientRect();p.style.left=r.left+'px';p.style.top=r.bottom+'px';p.style.display='block';}else if(!p.contains(e.target))p.style.display='none';});";
         }
     }
 
@@ -58,7 +80,7 @@ namespace AjaxControlToolkit
                 + ((FilterType & FilterTypes.UppercaseLetters) != 0 ? "ABCDEFGHIJKLMNOPQRSTUVWXYZ" : "")
                 + ((FilterType & FilterTypes.LowercaseLetters) != 0 ? "abcdefghijklmnopqrstuvwxyz" : "");
             return "var a='" + allowed.Replace("\\", "\\\\").Replace("'", "\\'") + "';"
-                + "t.addEventListener('keypress',function(e){if(e.key.length==1&&a.indexOf(e.key)<0)e.preventDefault();});";
+                + "document.addEventListener('keypress',function(e){if(e.target.id===id&&e.key.length==1&&a.indexOf(e.key)<0)e.preventDefault();});";
         }
     }
 
@@ -67,10 +89,18 @@ namespace AjaxControlToolkit
     {
         public string Format { get; set; }
 
+        protected override void OnPreRender(EventArgs e)
+        {
+            base.OnPreRender(e);
+            WebControl target = Find(TargetControlID) as WebControl;
+            if (target != null)
+                target.Attributes["placeholder"] = Format;
+        }
+
         protected override string Script()
         {
             string pattern = System.Text.RegularExpressions.Regex.Replace(Format ?? "", "[dMy]", "\\d").Replace("/", "\\/");
-            return "t.placeholder='" + Format + "';t.addEventListener('change',function(){t.style.borderColor=(t.value==''||/^" + pattern + "$/.test(t.value))?'':'red';});";
+            return "document.addEventListener('change',function(e){var t=e.target;if(t.id===id)t.style.borderColor=(t.value==''||/^" + pattern + "$/.test(t.value))?'':'red';});";
         }
     }
 }
