@@ -41,13 +41,13 @@ public class Browser
     }
 
     /// <summary>The values a browser posts for a page's form: hidden fields, text, ticked boxes and selections.</summary>
-    public static Dictionary<string, string> Fields(string page)
+    public static Dictionary<string, string> Fields(string page, bool posted = true)
     {
         Dictionary<string, string> form = new Dictionary<string, string>();
         foreach (Match input in Regex.Matches(page, "<input([^>]*)>"))
         {
             string name = Attribute(input.Value, "name"), type = Attribute(input.Value, "type") ?? "text";
-            if (name == null || type == "submit" || type == "button")
+            if (name == null || type == "submit" || type == "button" || (posted && input.Value.Contains("disabled=")))
                 continue;
             if ((type == "checkbox" || type == "radio") && !input.Value.Contains("checked"))
                 continue;
@@ -94,7 +94,14 @@ public class Browser
     public static bool IsChecked(string page, string id) =>
         Regex.IsMatch(page, "<input[^>]*id=\"ctl00_MainContent_" + id + "\"[^>]*checked") || Regex.IsMatch(page, "<input[^>]*checked[^>]*id=\"ctl00_MainContent_" + id + "\"");
 
-    public static string Value(string page, string name) => Fields(page).GetValueOrDefault(Prefix + name);
+    public static string Value(string page, string name) => Fields(page, false).GetValueOrDefault(Prefix + name);
+
+    /// <summary>The name and value a ticked item of a check box list posts.</summary>
+    public static (string Name, string Value) Item(string page, string list, int index)
+    {
+        Match input = Regex.Match(page, "<input[^>]*name=\"" + Regex.Escape(Prefix + list + "$" + index) + "\"[^>]*>");
+        return (list + "$" + index, Attribute(input.Value, "value"));
+    }
 
     public static string TextOf(string page, string id)
     {
