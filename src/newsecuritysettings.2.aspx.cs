@@ -371,11 +371,11 @@ public partial class NewSecuritySettings : System.Web.UI.Page
         return CultureInfo.InvariantCulture.DateTimeFormat.GetAbbreviatedMonthName(Convert.ToInt32(month));
     }
 
-    /// <summary>The distinct exam years, months or batches of a college and education level.</summary>
+    /// <summary>The distinct exam years, months or batches of a college (and education level, when given).</summary>
     private DataTable Exams(string column, string college, string edu, string year, string month)
     {
-        DataTable table = d2.Select("select distinct e." + column + " from exam_details e join degree d on d.degree_code=e.degree_code join course c on c.course_id=d.course_id where d.college_code=@college and c.edu_level=@edu"
-            + (year == null ? "" : " and e.exam_year=@year") + (month == null ? "" : " and e.exam_month=@month") + " order by e." + column,
+        DataTable table = d2.Select("select distinct e." + column + " from exam_details e join degree d on d.degree_code=e.degree_code join course c on c.course_id=d.course_id where d.college_code=@college"
+            + (edu == null ? "" : " and c.edu_level=@edu") + (year == null ? "" : " and e.exam_year=@year") + (month == null ? "" : " and e.exam_month=@month") + " order by e." + column,
             "@college", college, "@edu", edu, "@year", year, "@month", month);
         if (column == "exam_month")
         {
@@ -408,13 +408,13 @@ public partial class NewSecuritySettings : System.Web.UI.Page
     protected void DropDownList1_IndexChange(object sender, EventArgs e)
     {
         Fill(DropDownList2, EduLevels(DropDownList1.SelectedValue), null, false);
-        Fill(DropDownList3, Exams("exam_year", DropDownList1.SelectedValue, DropDownList2.SelectedValue, null, null), null, false);
+        Fill(DropDownList3, Exams("exam_year", DropDownList1.SelectedValue, null, null, null), null, false);
         DropDownList3_SelectedIndexChanged(DropDownList3, EventArgs.Empty);
     }
 
     protected void DropDownList3_SelectedIndexChanged(object sender, EventArgs e)
     {
-        Fill(DropDownList4, Exams("exam_month", DropDownList1.SelectedValue, DropDownList2.SelectedValue, DropDownList3.SelectedValue, null), null, false);
+        Fill(DropDownList4, Exams("exam_month", DropDownList1.SelectedValue, null, DropDownList3.SelectedValue, null), null, false);
         DropDownList4_SelectedIndexChanged(DropDownList4, EventArgs.Empty);
     }
 

@@ -51,7 +51,7 @@ public class Browser
                 continue;
             if ((type == "checkbox" || type == "radio") && !input.Value.Contains("checked"))
                 continue;
-            form[name] = Attribute(input.Value, "value") ?? "on";
+            form[name] = Attribute(input.Value, "value") ?? (type == "checkbox" || type == "radio" ? "on" : "");
         }
         foreach (Match select in Regex.Matches(page, "<select name=\"([^\"]*)\"[^>]*>(.*?)</select>", RegexOptions.Singleline))
         {
@@ -60,7 +60,7 @@ public class Browser
             if (chosen != null)
                 form[WebUtility.HtmlDecode(select.Groups[1].Value)] = Attribute(chosen.Value, "value");
         }
-        foreach (Match area in Regex.Matches(page, "<textarea name=\"([^\"]*)\"[^>]*>(.*?)</textarea>", RegexOptions.Singleline))
+        foreach (Match area in Regex.Matches(page, "<textarea[^>]*name=\"([^\"]*)\"[^>]*>(.*?)</textarea>", RegexOptions.Singleline))
             form[WebUtility.HtmlDecode(area.Groups[1].Value)] = WebUtility.HtmlDecode(area.Groups[2].Value.TrimStart('\r', '\n'));
         return form;
     }
