@@ -400,6 +400,11 @@ public partial class NewSecuritySettings : System.Web.UI.Page
         DropDownList1_IndexChange(DropDownList1, EventArgs.Empty);
         Fill(DropDownList5, Colleges(), collegeCode, false);
         DropDownList5_IndexChange(DropDownList5, EventArgs.Empty);
+        BindGrades();
+    }
+
+    private void BindGrades()
+    {
         DataTable grades = d2.Select("select actualgrade, grade, result as Result from coe_grade where college_code=@college order by sno", "@college", collegeCode);
         gridView2.DataSource = grades;
         gridView2.DataBind();
@@ -537,7 +542,7 @@ public partial class NewSecuritySettings : System.Web.UI.Page
             if (row.ItemArray.Any(v => Convert.ToString(v).Trim() != ""))
                 d2.Execute("insert into coe_grade (college_code, sno, actualgrade, grade, result) values (@college, @sno, @actual, @grade, @result)",
                     "@college", collegeCode, "@sno", ++sno, "@actual", Convert.ToString(row[0]).Trim(), "@grade", Convert.ToString(row[1]).Trim(), "@result", Convert.ToString(row[2]).Trim());
-        LoadCOE();
+        BindGrades();
         ShowAlert("Saved successfully");
     }
 
@@ -763,6 +768,11 @@ public partial class NewSecuritySettings : System.Web.UI.Page
     private void LoadInventory()
     {
         rbl_Com_ind.SelectedValue = Setting("InventoryCommonIndividual") == "1" ? "1" : "0";
+        BindSavedInventory();
+    }
+
+    private void BindSavedInventory()
+    {
         BindInventory(d2.Select("select sno as Sno, kit_code as kit, header_id as header, ledger_id as ledger, amount from inventory_fee where college_code=@college order by sno", "@college", collegeCode));
     }
 
@@ -845,7 +855,7 @@ public partial class NewSecuritySettings : System.Web.UI.Page
             d2.Execute("insert into inventory_fee (college_code, sno, kit_code, header_id, ledger_id, amount) values (@college, @sno, @kit, @header, @ledger, @amount)",
                 "@college", collegeCode, "@sno", ++sno, "@kit", Individual ? Convert.ToString(row["kit"]) : "", "@header", row["header"], "@ledger", row["ledger"],
                 "@amount", decimal.Parse(Convert.ToString(row["amount"]), CultureInfo.InvariantCulture));
-        LoadInventory();
+        BindSavedInventory();
         ShowAlert("Saved successfully");
     }
 
