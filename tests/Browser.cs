@@ -122,25 +122,19 @@ public static class Db
     private static readonly string Path = Environment.GetEnvironmentVariable("SECURITY_DB") ?? "run/security.db";
     private static int next = 100;
 
-    public static void Execute(string sql, params object[] nameValues)
+    private static object Run(Func<SqliteCommand, object> run, string sql, object[] nameValues)
     {
         using SqliteConnection connection = new SqliteConnection("Data Source=" + Path + ";Default Timeout=30");
         connection.Open();
         using SqliteCommand command = new SqliteCommand(sql, connection);
         for (int i = 0; i + 1 < nameValues.Length; i += 2)
             command.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1]);
-        command.ExecuteNonQuery();
+        return run(command);
     }
 
-    public static object Scalar(string sql, params object[] nameValues)
-    {
-        using SqliteConnection connection = new SqliteConnection("Data Source=" + Path + ";Default Timeout=30");
-        connection.Open();
-        using SqliteCommand command = new SqliteCommand(sql, connection);
-        for (int i = 0; i + 1 < nameValues.Length; i += 2)
-            command.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1]);
-        return command.ExecuteScalar();
-    }
+    public static void Execute(string sql, params object[] nameValues) => Run(c => c.ExecuteNonQuery(), sql, nameValues);
+
+    public static object Scalar(string sql, params object[] nameValues) => Run(c => c.ExecuteScalar(), sql, nameValues);
 
     /// <summary>
     /// A new college c (acr "C" + c) with user "u" + c / password "p" + c, 6 hours a day, courses
