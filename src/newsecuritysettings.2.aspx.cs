@@ -396,9 +396,10 @@ public partial class NewSecuritySettings : System.Web.UI.Page
         ChkDispMarks.Checked = Setting("CoeExcludeUnpaid") == "1";
         chkfailGpa.Checked = Setting("CoeFailGpa") == "1";
         chkprintlock.Checked = Setting("CoePrintLock") == "1";
-        Fill(DropDownList1, Colleges(), collegeCode, false);
+        DataTable colleges = Colleges();
+        Fill(DropDownList1, colleges, collegeCode, false);
         DropDownList1_IndexChange(DropDownList1, EventArgs.Empty);
-        Fill(DropDownList5, Colleges(), collegeCode, false);
+        Fill(DropDownList5, colleges, collegeCode, false);
         DropDownList5_IndexChange(DropDownList5, EventArgs.Empty);
         BindGrades();
     }
@@ -590,7 +591,8 @@ public partial class NewSecuritySettings : System.Web.UI.Page
         rdb_hostelattn.Checked = attendance == "1";
         rdb_messattn.Checked = attendance == "2";
         rdb_bothattn.Checked = attendance == "3";
-        Fill(ddl_Hostel, d2.Select("select hostel_code, hostel_name from hostel where college_code=@college order by hostel_name", "@college", collegeCode), null, false);
+        DataTable hostels = d2.Select("select hostel_code, hostel_name from hostel where college_code=@college order by hostel_name", "@college", collegeCode);
+        Fill(ddl_Hostel, hostels, null, false);
         ddl_Hostel_OnSelectedIndexChanged(ddl_Hostel, EventArgs.Empty);
         Fill(ddlcollegeco, Colleges(), collegeCode, false);
         ddlcollegeco_OnSelectedIndexChanged(ddlcollegeco, EventArgs.Empty);
@@ -600,7 +602,7 @@ public partial class NewSecuritySettings : System.Web.UI.Page
         string individual = Setting("HostelIndividual");
         rdbin.Checked = individual == "1";
         rdbhos.Checked = individual == "0";
-        Fill(cbl_hos, d2.Select("select hostel_code, hostel_name from hostel where college_code=@college order by hostel_name", "@college", collegeCode), null, false);
+        Fill(cbl_hos, hostels, null, false);
         Tick(cbl_hos, Setting("HostelHostels"));
         Summarize(cb_hos, cbl_hos, txt_messname, "Hostel");
         BindBuildings(Setting("HostelBuildings"), Setting("HostelFloors"), Setting("HostelRooms"));
