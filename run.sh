@@ -55,7 +55,7 @@ stop() { kill "${pids[@]}" 2>/dev/null || true; wait 2>/dev/null || true; }
 trap stop EXIT
 "$run/sqlserver/SqlServer" --port "$db_port" --db "$run/security.db" --sql db/Security.sql "${sample[@]}" > "$run/sqlserver.log" 2>&1 &
 pids+=($!)
-TMPDIR=$run/tmp MONO_IOMAP=all fastcgi-mono-server4 /socket=tcp:127.0.0.1:$fcgi_port /applications=/:$run/site/ > "$run/fastcgi.log" 2>&1 &
+TMPDIR=$run/tmp fastcgi-mono-server4 /socket=tcp:127.0.0.1:$fcgi_port /applications=/:$run/site/ > "$run/fastcgi.log" 2>&1 &
 pids+=($!)
 nginx -p "$run/nginx" -c "$run/nginx/nginx.conf" &
 pids+=($!)

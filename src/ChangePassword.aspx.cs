@@ -18,7 +18,7 @@ public partial class ChangePassword : System.Web.UI.Page, System.Web.SessionStat
     protected Label lblerr;
     protected Button btnsave;
 
-    private readonly DAccess d2 = new DAccess();
+    private readonly Database db = new Database();
 
     protected void Page_Load(object sender, EventArgs e)
     {
@@ -28,13 +28,13 @@ public partial class ChangePassword : System.Web.UI.Page, System.Web.SessionStat
             return;
         }
         if (!IsPostBack)
-            lbluser.Text = d2.GetValue("select user_id from usermaster where user_code=@user", "@user", Session["usercode"]);
+            lbluser.Text = db.GetValue("select user_id from usermaster where user_code=@user", "@user", Session["usercode"]);
     }
 
     protected void btnsave_Click(object sender, EventArgs e)
     {
         string user = Convert.ToString(Session["usercode"]);
-        if (d2.GetValue("select password from usermaster where user_code=@user", "@user", user) != txtoldpassword.Text)
+        if (db.GetValue("select password from usermaster where user_code=@user", "@user", user) != txtoldpassword.Text)
             lblerr.Text = "Old Password is Incorrect";
         else if (txtnewpassword.Text == "")
             lblerr.Text = "Please Enter the New Password";
@@ -42,7 +42,7 @@ public partial class ChangePassword : System.Web.UI.Page, System.Web.SessionStat
             lblerr.Text = "Password Must Match";
         else
         {
-            d2.Execute("update usermaster set password=@password where user_code=@user", "@password", txtnewpassword.Text, "@user", user);
+            db.Execute("update usermaster set password=@password where user_code=@user", "@password", txtnewpassword.Text, "@user", user);
             lblerr.Text = "Password Changed Successfully";
         }
     }

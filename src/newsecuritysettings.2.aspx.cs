@@ -14,7 +14,7 @@ using System.Data.SqlClient;
 
 public partial class NewSecuritySettings : System.Web.UI.Page
 {
-    private readonly DAccess d2 = new DAccess();
+    private readonly Database db = new Database();
     private string collegeCode;
 
     #region Page and modules
@@ -33,13 +33,12 @@ public partial class NewSecuritySettings : System.Web.UI.Page
                 LoadModule(module);
             return;
         }
-        // The lists of an inventory row post back without a handler of their own: the row
-        // command handler gets them.
+        // The header list of an inventory row posts back without a handler of its own: the row
+        // command handler gets it.
         string target = Request.Form["__EVENTTARGET"] ?? "";
         foreach (GridViewRow row in gridView1.Rows)
-            foreach (string id in new[] { "ddl_headername", "ddl_Kitname", "ddl_ledgername" })
-                if (row.FindControl(id) != null && row.FindControl(id).UniqueID == target)
-                    gridView1_OnRowCommand(gridView1, new GridViewCommandEventArgs(row, new CommandEventArgs(id, row.RowIndex)));
+            if (row.FindControl("ddl_headername") != null && row.FindControl("ddl_headername").UniqueID == target)
+                gridView1_OnRowCommand(gridView1, new GridViewCommandEventArgs(row, new CommandEventArgs("ddl_headername", row.RowIndex)));
     }
 
     /// <summary>Shows the panel of the module that TabContainer1 holds, and no other.</summary>
@@ -93,12 +92,12 @@ public partial class NewSecuritySettings : System.Web.UI.Page
 
     private string Setting(string name)
     {
-        return d2.GetSetting(collegeCode, name);
+        return db.GetSetting(collegeCode, name);
     }
 
     private void SaveSetting(string name, string value)
     {
-        d2.SaveSetting(collegeCode, name, value);
+        db.SaveSetting(collegeCode, name, value);
     }
 
     private static string Flag(bool value)
@@ -151,22 +150,22 @@ public partial class NewSecuritySettings : System.Web.UI.Page
 
     private DataTable Colleges()
     {
-        return d2.Select("select college_code, acr from collinfo order by college_code");
+        return db.Select("select college_code, acr from collinfo order by college_code");
     }
 
     private DataTable EduLevels(string college)
     {
-        return d2.Select("select distinct edu_level from course where college_code=@college order by edu_level", "@college", college);
+        return db.Select("select distinct edu_level from course where college_code=@college order by edu_level", "@college", college);
     }
 
     private DataTable Headers()
     {
-        return d2.Select("select header_id, header_name from fee_header where college_code=@college order by header_name", "@college", collegeCode);
+        return db.Select("select header_id, header_name from fee_header where college_code=@college order by header_name", "@college", collegeCode);
     }
 
     private DataTable Ledgers(string header)
     {
-        return d2.Select("select ledger_id, ledger_name from fee_ledger where header_id=@header order by ledger_name", "@header", header);
+        return db.Select("select ledger_id, ledger_name from fee_ledger where header_id=@header order by ledger_name", "@header", header);
     }
 
     #endregion
@@ -179,7 +178,7 @@ public partial class NewSecuritySettings : System.Web.UI.Page
         txtOdlock.Text = Setting("AttendanceOdLockDays");
         chkotp.Checked = Setting("AttendanceOtp") == "1";
         cbatndbatyr.Checked = Setting("AttendanceBatch") == "1";
-        DataTable years = d2.Select("select distinct b.batch_year from batch b join degree d on d.degree_code=b.degree_code where d.college_code=@college order by b.batch_year desc", "@college", collegeCode);
+        DataTable years = db.Select("select distinct b.batch_year from batch b join degree d on d.degree_code=b.degree_code where d.college_code=@college order by b.batch_year desc", "@college", collegeCode);
         Fill(cblbatyr, years, null, false);
         Tick(cblbatyr, Setting("AttendanceBatchYears"));
         Summarize(cbbatyr, cblbatyr, txtbatyr, "Batch");
@@ -217,7 +216,7 @@ public partial class NewSecuritySettings : System.Web.UI.Page
 
     protected void ddlbatch_SelectedIndexChanged(object sender, EventArgs e)
     {
-        Fill(cblDegree, d2.Select("select distinct c.course_id, c.course_name from batch b join degree d on d.degree_code=b.degree_code join course c on c.course_id=d.course_id where d.college_code=@college and b.batch_year=@batch order by c.course_name",
+        Fill(cblDegree, db.Select("select distinct c.course_id, c.course_name from batch b join degree d on d.degree_code=b.degree_code join course c on c.course_id=d.course_id where d.college_code=@college and b.batch_year=@batch order by c.course_name",
             "@college", collegeCode, "@batch", ddlbatch.SelectedValue), null, false);
         Summarize(chkDegree, cblDegree, txtDegree, "Degree");
         BindBranch();
@@ -243,7 +242,7 @@ public partial class NewSecuritySettings : System.Web.UI.Page
         branches.Columns.Add("degree_code");
         branches.Columns.Add("branch");
         foreach (ListItem degree in cblDegree.Items.Cast<ListItem>().Where(i => i.Selected))
-            foreach (DataRow row in d2.Select("select d.degree_code, c.course_name, d.dept_name from batch b join degree d on d.degree_code=b.degree_code join course c on c.course_id=d.course_id where d.course_id=@course and b.batch_year=@batch order by d.dept_name",
+            foreach (DataRow row in db.Select("select d.degree_code, c.course_name, d.dept_name from batch b join degree d on d.degree_code=b.degree_code join course c on c.course_id=d.course_id where d.course_id=@course and b.batch_year=@batch order by d.dept_name",
                 "@course", degree.Value, "@batch", ddlbatch.SelectedValue).Rows)
                 branches.Rows.Add(row["degree_code"], row["course_name"] + "-" + row["dept_name"]);
         Fill(cblBranch, branches, null, false);
@@ -269,7 +268,7 @@ public partial class NewSecuritySettings : System.Web.UI.Page
     {
         int semesters = 0;
         foreach (ListItem branch in cblBranch.Items.Cast<ListItem>().Where(i => i.Selected))
-            semesters = Math.Max(semesters, Convert.ToInt32("0" + d2.GetValue("select no_of_sem from degree where degree_code=@degree", "@degree", branch.Value)));
+            semesters = Math.Max(semesters, Convert.ToInt32("0" + db.GetValue("select no_of_sem from degree where degree_code=@degree", "@degree", branch.Value)));
         ddlsem.Items.Clear();
         for (int sem = 1; sem <= semesters; sem++)
             ddlsem.Items.Add(sem.ToString());
@@ -294,7 +293,7 @@ public partial class NewSecuritySettings : System.Web.UI.Page
 
     private void SaveSemester(string batch, string degree, string semester)
     {
-        d2.Execute("update batch set current_semester=@sem where batch_year=@batch and degree_code=@degree", "@sem", semester, "@batch", batch, "@degree", degree);
+        db.Execute("update batch set current_semester=@sem where batch_year=@batch and degree_code=@degree", "@sem", semester, "@batch", batch, "@degree", degree);
     }
 
     protected void ddlCollegeAcr_IndexChange(object sender, EventArgs e)
@@ -305,7 +304,7 @@ public partial class NewSecuritySettings : System.Web.UI.Page
 
     protected void ddlEduLevel_IndexChange(object sender, EventArgs e)
     {
-        Fill(ddlBatchYear, d2.Select("select distinct b.batch_year from batch b join degree d on d.degree_code=b.degree_code join course c on c.course_id=d.course_id where d.college_code=@college and c.edu_level=@edu order by b.batch_year desc",
+        Fill(ddlBatchYear, db.Select("select distinct b.batch_year from batch b join degree d on d.degree_code=b.degree_code join course c on c.course_id=d.course_id where d.college_code=@college and c.edu_level=@edu order by b.batch_year desc",
             "@college", ddlCollegeAcr.SelectedValue, "@edu", ddlEduLevel.SelectedValue), null, false);
         ddlBatchYear_SelectedIndexChanged(ddlBatchYear, EventArgs.Empty);
     }
@@ -318,7 +317,7 @@ public partial class NewSecuritySettings : System.Web.UI.Page
     /// <summary>One row per branch of the chosen college, level and batch; only the semester is editable.</summary>
     protected void btnGo1_Click(object sender, EventArgs e)
     {
-        DataTable branches = d2.Select("select b.degree_code, c.course_name, d.dept_name, b.current_semester from batch b join degree d on d.degree_code=b.degree_code join course c on c.course_id=d.course_id where d.college_code=@college and c.edu_level=@edu and b.batch_year=@batch order by c.course_name, d.dept_name",
+        DataTable branches = db.Select("select b.degree_code, c.course_name, d.dept_name, b.current_semester from batch b join degree d on d.degree_code=b.degree_code join course c on c.course_id=d.course_id where d.college_code=@college and c.edu_level=@edu and b.batch_year=@batch order by c.course_name, d.dept_name",
             "@college", ddlCollegeAcr.SelectedValue, "@edu", ddlEduLevel.SelectedValue, "@batch", ddlBatchYear.SelectedValue);
         FarPoint.Web.Spread.SheetView sheet = FpSpread1.Sheets[0];
         sheet.ColumnCount = 4;
@@ -374,7 +373,7 @@ public partial class NewSecuritySettings : System.Web.UI.Page
     /// <summary>The distinct exam years, months or batches of a college (and education level, when given).</summary>
     private DataTable Exams(string column, string college, string edu, string year, string month)
     {
-        DataTable table = d2.Select("select distinct e." + column + " from exam_details e join degree d on d.degree_code=e.degree_code join course c on c.course_id=d.course_id where d.college_code=@college"
+        DataTable table = db.Select("select distinct e." + column + " from exam_details e join degree d on d.degree_code=e.degree_code join course c on c.course_id=d.course_id where d.college_code=@college"
             + (edu == null ? "" : " and c.edu_level=@edu") + (year == null ? "" : " and e.exam_year=@year") + (month == null ? "" : " and e.exam_month=@month") + " order by e." + column,
             "@college", college, "@edu", edu, "@year", year, "@month", month);
         if (column == "exam_month")
@@ -406,7 +405,7 @@ public partial class NewSecuritySettings : System.Web.UI.Page
 
     private void BindGrades()
     {
-        DataTable grades = d2.Select("select actualgrade, grade, result as Result from coe_grade where college_code=@college order by sno", "@college", collegeCode);
+        DataTable grades = db.Select("select actualgrade, grade, result as Result from coe_grade where college_code=@college order by sno", "@college", collegeCode);
         gridView2.DataSource = grades;
         gridView2.DataBind();
     }
@@ -431,7 +430,7 @@ public partial class NewSecuritySettings : System.Web.UI.Page
 
     protected void DropDownList4_SelectedIndexChanged(object sender, EventArgs e)
     {
-        CheckBox1.Checked = d2.GetSetting(DropDownList1.SelectedValue, HoldResultSetting()) == "1";
+        CheckBox1.Checked = db.GetSetting(DropDownList1.SelectedValue, HoldResultSetting()) == "1";
     }
 
     protected void btnsave_coe_Click(object sender, EventArgs e)
@@ -442,7 +441,7 @@ public partial class NewSecuritySettings : System.Web.UI.Page
         SaveSetting("CoeFailGpa", Flag(chkfailGpa.Checked));
         SaveSetting("CoePrintLock", Flag(chkprintlock.Checked));
         if (DropDownList4.SelectedValue != "")
-            d2.SaveSetting(DropDownList1.SelectedValue, HoldResultSetting(), Flag(CheckBox1.Checked));
+            db.SaveSetting(DropDownList1.SelectedValue, HoldResultSetting(), Flag(CheckBox1.Checked));
         ShowAlert("Saved successfully");
     }
 
@@ -473,7 +472,7 @@ public partial class NewSecuritySettings : System.Web.UI.Page
     protected void DropDownList8_SelectedIndexChanged(object sender, EventArgs e)
     {
         Fill(CheckBoxList1, Exams("batch_year", DropDownList5.SelectedValue, DropDownList6.SelectedValue, DropDownList7.SelectedValue, DropDownList8.SelectedValue), null, false);
-        DataTable saved = d2.Select("select batch_year, status, release_date from result_release where college_code=@college and edu_level=@edu and exam_year=@year and exam_month=@month order by batch_year", ReleaseKey());
+        DataTable saved = db.Select("select batch_year, status, release_date from result_release where college_code=@college and edu_level=@edu and exam_year=@year and exam_month=@month order by batch_year", ReleaseKey());
         Tick(CheckBoxList1, string.Join(",", saved.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["batch_year"]))));
         Summarize(CheckBox2, CheckBoxList1, TextBox1, "Batch");
         if (saved.Rows.Count > 0)
@@ -507,8 +506,8 @@ public partial class NewSecuritySettings : System.Web.UI.Page
             foreach (ListItem batch in batches)
             {
                 List<object> values = ReleaseKey().Concat(new object[] { "@batch", batch.Value, "@status", RadioButton1.Checked ? "Hold" : "Release", "@date", date.ToString("yyyy-MM-dd") }).ToList();
-                d2.Execute("delete from result_release where college_code=@college and edu_level=@edu and exam_year=@year and exam_month=@month and batch_year=@batch", values.ToArray());
-                d2.Execute("insert into result_release (college_code, edu_level, exam_year, exam_month, batch_year, status, release_date) values (@college, @edu, @year, @month, @batch, @status, @date)", values.ToArray());
+                db.Execute("delete from result_release where college_code=@college and edu_level=@edu and exam_year=@year and exam_month=@month and batch_year=@batch", values.ToArray());
+                db.Execute("insert into result_release (college_code, edu_level, exam_year, exam_month, batch_year, status, release_date) values (@college, @edu, @year, @month, @batch, @status, @date)", values.ToArray());
             }
             ShowAlert("Saved successfully");
         }
@@ -537,11 +536,11 @@ public partial class NewSecuritySettings : System.Web.UI.Page
     protected void Btngradesave_Click(object sender, EventArgs e)
     {
         DataTable grades = PostedGrades();
-        d2.Execute("delete from coe_grade where college_code=@college", "@college", collegeCode);
+        db.Execute("delete from coe_grade where college_code=@college", "@college", collegeCode);
         int sno = 0;
         foreach (DataRow row in grades.Rows)
             if (row.ItemArray.Any(v => Convert.ToString(v).Trim() != ""))
-                d2.Execute("insert into coe_grade (college_code, sno, actualgrade, grade, result) values (@college, @sno, @actual, @grade, @result)",
+                db.Execute("insert into coe_grade (college_code, sno, actualgrade, grade, result) values (@college, @sno, @actual, @grade, @result)",
                     "@college", collegeCode, "@sno", ++sno, "@actual", Convert.ToString(row[0]).Trim(), "@grade", Convert.ToString(row[1]).Trim(), "@result", Convert.ToString(row[2]).Trim());
         BindGrades();
         ShowAlert("Saved successfully");
@@ -591,7 +590,7 @@ public partial class NewSecuritySettings : System.Web.UI.Page
         rdb_hostelattn.Checked = attendance == "1";
         rdb_messattn.Checked = attendance == "2";
         rdb_bothattn.Checked = attendance == "3";
-        DataTable hostels = d2.Select("select hostel_code, hostel_name from hostel where college_code=@college order by hostel_name", "@college", collegeCode);
+        DataTable hostels = db.Select("select hostel_code, hostel_name from hostel where college_code=@college order by hostel_name", "@college", collegeCode);
         Fill(ddl_Hostel, hostels, null, false);
         ddl_Hostel_OnSelectedIndexChanged(ddl_Hostel, EventArgs.Empty);
         Fill(ddlcollegeco, Colleges(), collegeCode, false);
@@ -646,7 +645,7 @@ public partial class NewSecuritySettings : System.Web.UI.Page
 
     protected void ddlcollegeco_OnSelectedIndexChanged(object sender, EventArgs e)
     {
-        Txtcol_count.Text = d2.GetSetting(ddlcollegeco.SelectedValue, "HostelCollegeCount");
+        Txtcol_count.Text = db.GetSetting(ddlcollegeco.SelectedValue, "HostelCollegeCount");
     }
 
     /// <summary>Fills a child list with the children of the ticked parents, keeping ticks that remain.</summary>
@@ -654,7 +653,7 @@ public partial class NewSecuritySettings : System.Web.UI.Page
     {
         DataTable children = new DataTable();
         foreach (ListItem item in parent.Items.Cast<ListItem>().Where(i => i.Selected))
-            children.Merge(d2.Select(sql, "@parent", item.Value));
+            children.Merge(db.Select(sql, "@parent", item.Value));
         Fill(child, children, null, false);
         Tick(child, ticked);
     }
@@ -738,7 +737,7 @@ public partial class NewSecuritySettings : System.Web.UI.Page
         if (ddl_Hostel.SelectedValue != "")
             SaveSetting("HostelCount_" + ddl_Hostel.SelectedValue, txt_count.Text.Trim());
         if (ddlcollegeco.SelectedValue != "")
-            d2.SaveSetting(ddlcollegeco.SelectedValue, "HostelCollegeCount", Txtcol_count.Text.Trim());
+            db.SaveSetting(ddlcollegeco.SelectedValue, "HostelCollegeCount", Txtcol_count.Text.Trim());
         SaveSetting("HostelBiometric", rdbboi.Checked ? "1" : rdbnonboi.Checked ? "0" : "");
         SaveSetting("HostelIndividual", rdbin.Checked ? "1" : rdbhos.Checked ? "0" : "");
         SaveSetting("HostelHostels", Ticked(cbl_hos));
@@ -775,7 +774,7 @@ public partial class NewSecuritySettings : System.Web.UI.Page
 
     private void BindSavedInventory()
     {
-        BindInventory(d2.Select("select sno as Sno, kit_code as kit, header_id as header, ledger_id as ledger, amount from inventory_fee where college_code=@college order by sno", "@college", collegeCode));
+        BindInventory(db.Select("select sno as Sno, kit_code as kit, header_id as header, ledger_id as ledger, amount from inventory_fee where college_code=@college order by sno", "@college", collegeCode));
     }
 
     private void BindInventory(DataTable rows)
@@ -802,7 +801,7 @@ public partial class NewSecuritySettings : System.Web.UI.Page
             return;
         DataRowView item = (DataRowView)e.Row.DataItem;
         DropDownList kit = (DropDownList)e.Row.FindControl("ddl_Kitname");
-        Fill(kit, d2.Select("select kit_code, kit_name from kit where college_code=@college order by kit_name", "@college", collegeCode), Convert.ToString(item["kit"]), true);
+        Fill(kit, db.Select("select kit_code, kit_name from kit where college_code=@college order by kit_name", "@college", collegeCode), Convert.ToString(item["kit"]), true);
         kit.Visible = Individual;
         DropDownList header = (DropDownList)e.Row.FindControl("ddl_headername");
         Fill(header, Headers(), Convert.ToString(item["header"]), true);
@@ -851,10 +850,10 @@ public partial class NewSecuritySettings : System.Web.UI.Page
             lbl_er.Visible = true;
             return;
         }
-        d2.Execute("delete from inventory_fee where college_code=@college", "@college", collegeCode);
+        db.Execute("delete from inventory_fee where college_code=@college", "@college", collegeCode);
         int sno = 0;
         foreach (DataRow row in rows)
-            d2.Execute("insert into inventory_fee (college_code, sno, kit_code, header_id, ledger_id, amount) values (@college, @sno, @kit, @header, @ledger, @amount)",
+            db.Execute("insert into inventory_fee (college_code, sno, kit_code, header_id, ledger_id, amount) values (@college, @sno, @kit, @header, @ledger, @amount)",
                 "@college", collegeCode, "@sno", ++sno, "@kit", Individual ? Convert.ToString(row["kit"]) : "", "@header", row["header"], "@ledger", row["ledger"],
                 "@amount", decimal.Parse(Convert.ToString(row["amount"]), CultureInfo.InvariantCulture));
         BindSavedInventory();
@@ -927,7 +926,7 @@ public partial class NewSecuritySettings : System.Web.UI.Page
         Summarize(cb_appTab, cbl_appTab, null, null);
         Tick(cbl_Student_AppTab, Setting("MobileAppStudentTabs"));
         Summarize(cb_Student_AppTab, cbl_Student_AppTab, null, null);
-        int hours = Convert.ToInt32("0" + d2.GetValue("select no_of_hrs_per_day from collinfo where college_code=@college", "@college", collegeCode));
+        int hours = Convert.ToInt32("0" + db.GetValue("select no_of_hrs_per_day from collinfo where college_code=@college", "@college", collegeCode));
         cbl_FN_AN.Items.Clear();
         for (int hour = 1; hour <= hours; hour++)
             cbl_FN_AN.Items.Add(hour.ToString());

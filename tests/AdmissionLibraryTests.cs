@@ -1,6 +1,6 @@
 namespace Security.Tests;
 
-/// <summary>Jobs 9 and 11: the admission eligibility setting and the library settings.</summary>
+/// <summary>The admission eligibility setting and the library settings.</summary>
 public class AdmissionLibraryTests
 {
     private const string Path = "NewSecuritySettings.aspx";

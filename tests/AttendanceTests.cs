@@ -1,6 +1,6 @@
 namespace Security.Tests;
 
-/// <summary>Jobs 2, 3 and 4: attendance options, current semester per branch, and the branch semester table.</summary>
+/// <summary>Attendance options, current semester per branch, and the branch semester table.</summary>
 public class AttendanceTests
 {
     private const string Path = "NewSecuritySettings.aspx";

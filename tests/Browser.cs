@@ -146,19 +146,20 @@ public static class Db
     {
         int c = Interlocked.Increment(ref next);
         int k = c * 10;
-        Execute($@"INSERT INTO collinfo VALUES ({c}, 'College {c}', 'C{c}', 6);
-            INSERT INTO usermaster VALUES ({c}, 'u{c}', 'p{c}', {c});
-            INSERT INTO course VALUES ({k + 1}, {c}, 'B.E.', 'UG'), ({k + 2}, {c}, 'M.E.', 'PG');
-            INSERT INTO degree VALUES ({k + 1}, {k + 1}, {c}, 'CSE', 8), ({k + 2}, {k + 1}, {c}, 'ECE', 6), ({k + 3}, {k + 2}, {c}, 'VLSI', 4);
-            INSERT INTO batch VALUES (2024, {k + 1}, 5), (2024, {k + 2}, 5), (2025, {k + 1}, 3), (2025, {k + 3}, 1);
-            INSERT INTO exam_details VALUES ({k + 1}, 2024, 2026, 4), ({k + 2}, 2024, 2026, 4), ({k + 1}, 2025, 2026, 4), ({k + 1}, 2025, 2026, 11);
-            INSERT INTO hostel VALUES ({k + 1}, {c}, 'Hostel {c}');
-            INSERT INTO hostel_building VALUES ({k + 1}, {k + 1}, 'Block A'), ({k + 2}, {k + 1}, 'Block B');
-            INSERT INTO hostel_floor VALUES ({k + 1}, {k + 1}, 'A Ground'), ({k + 2}, {k + 2}, 'B Ground');
-            INSERT INTO hostel_room VALUES ({k + 1}, {k + 1}, 'A-1'), ({k + 2}, {k + 1}, 'A-2'), ({k + 3}, {k + 2}, 'B-1');
-            INSERT INTO fee_header VALUES ({k + 1}, {c}, 'Hostel Fees'), ({k + 2}, {c}, 'Store Fees');
-            INSERT INTO fee_ledger VALUES ({k + 1}, {k + 1}, 'Gym'), ({k + 2}, {k + 1}, 'Rent'), ({k + 3}, {k + 2}, 'Uniform');
-            INSERT INTO kit VALUES ({k + 1}, {c}, 'Lab Kit'), ({k + 2}, {c}, 'Uniform Kit');");
+        Execute(@"INSERT INTO collinfo VALUES (@c, 'College ' || @c, 'C' || @c, 6);
+            INSERT INTO usermaster VALUES (@c, 'u' || @c, 'p' || @c, @c);
+            INSERT INTO course VALUES (@k1, @c, 'B.E.', 'UG'), (@k2, @c, 'M.E.', 'PG');
+            INSERT INTO degree VALUES (@k1, @k1, @c, 'CSE', 8), (@k2, @k1, @c, 'ECE', 6), (@k3, @k2, @c, 'VLSI', 4);
+            INSERT INTO batch VALUES (2024, @k1, 5), (2024, @k2, 5), (2025, @k1, 3), (2025, @k3, 1);
+            INSERT INTO exam_details VALUES (@k1, 2024, 2026, 4), (@k2, 2024, 2026, 4), (@k1, 2025, 2026, 4), (@k1, 2025, 2026, 11);
+            INSERT INTO hostel VALUES (@k1, @c, 'Hostel ' || @c);
+            INSERT INTO hostel_building VALUES (@k1, @k1, 'Block A'), (@k2, @k1, 'Block B');
+            INSERT INTO hostel_floor VALUES (@k1, @k1, 'A Ground'), (@k2, @k2, 'B Ground');
+            INSERT INTO hostel_room VALUES (@k1, @k1, 'A-1'), (@k2, @k1, 'A-2'), (@k3, @k2, 'B-1');
+            INSERT INTO fee_header VALUES (@k1, @c, 'Hostel Fees'), (@k2, @c, 'Store Fees');
+            INSERT INTO fee_ledger VALUES (@k1, @k1, 'Gym'), (@k2, @k1, 'Rent'), (@k3, @k2, 'Uniform');
+            INSERT INTO kit VALUES (@k1, @c, 'Lab Kit'), (@k2, @c, 'Uniform Kit');",
+            "@c", c, "@k1", k + 1, "@k2", k + 2, "@k3", k + 3);
         return c;
     }
 

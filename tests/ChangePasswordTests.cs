@@ -1,6 +1,6 @@
 namespace Security.Tests;
 
-/// <summary>Job 13: Change Password checks the old password and that new and confirm match.</summary>
+/// <summary>Change Password checks the old password and that new and confirm match.</summary>
 public class ChangePasswordTests
 {
     private const string Path = "ChangePassword.aspx";

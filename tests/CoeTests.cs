@@ -1,6 +1,6 @@
 namespace Security.Tests;
 
-/// <summary>Jobs 5, 6 and 7: result hold/release per batch, the grade table and the COE options.</summary>
+/// <summary>COE: result hold/release per batch, the grade table and the COE options.</summary>
 public class CoeTests
 {
     private const string Path = "NewSecuritySettings.aspx";
@@ -13,7 +13,7 @@ public class CoeTests
     [Fact]
     public void AHoldWithADateIsSavedForTheTickedBatchesAndShownAgain()
     {
-        Browser browser = Db.SignedIn(out _);
+        Browser browser = Db.SignedIn(out int college);
         string page = OpenExam(browser);
         Assert.Equal(new[] { "2024", "2025" }, new[] { Browser.Item(page, "CheckBoxList1", 0).Value, Browser.Item(page, "CheckBoxList1", 1).Value });
         page = browser.Post(page, Path, "CheckBox2", ("CheckBox2", "on"));
@@ -27,7 +27,7 @@ public class CoeTests
         Assert.True(Browser.IsChecked(page, "RadioButton1"));
         Assert.False(Browser.IsChecked(page, "RadioButton2"));
         Assert.Equal("05/03/2026", Browser.Value(page, "txtdop"));
-        Assert.Equal("2026-03-05", Db.Scalar("select release_date from result_release where batch_year=2025 and status='Hold' and exam_month=4"));
+        Assert.Equal("2026-03-05", Db.Scalar("select release_date from result_release where college_code=@c and batch_year=2025 and status='Hold' and exam_month=4", "@c", college));
     }
 
     [Fact]

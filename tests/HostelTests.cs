@@ -1,6 +1,6 @@
 namespace Security.Tests;
 
-/// <summary>Job 8: hostel fee headers and ledgers, mess bill and attendance choices, counts and room allotment.</summary>
+/// <summary>Hostel fee headers and ledgers, mess bill and attendance choices, counts and room allotment.</summary>
 public class HostelTests
 {
     private const string Path = "NewSecuritySettings.aspx";

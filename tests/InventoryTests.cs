@@ -1,6 +1,6 @@
 namespace Security.Tests;
 
-/// <summary>Job 10: the inventory fee rows (kit for Individual only, header, ledger, payment) and Common/Individual.</summary>
+/// <summary>The inventory fee rows (kit for Individual only, header, ledger, payment) and Common/Individual.</summary>
 public class InventoryTests
 {
     private const string Path = "NewSecuritySettings.aspx";

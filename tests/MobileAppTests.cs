@@ -1,6 +1,6 @@
 namespace Security.Tests;
 
-/// <summary>Job 12: staff and student app tabs, hours in attendance and the due fee mode.</summary>
+/// <summary>Mobile app: staff and student app tabs, hours in attendance and the due fee mode.</summary>
 public class MobileAppTests
 {
     private const string Path = "NewSecuritySettings.aspx";

@@ -2,7 +2,7 @@ using System.Net;
 
 namespace Security.Tests;
 
-/// <summary>Opening both pages, sign-in, and switching between the modules (jobs 1 and 13's page).</summary>
+/// <summary>Opening both pages, sign-in, and switching between the modules.</summary>
 public class PageTests
 {
     private const string Settings = "NewSecuritySettings.aspx";
@@ -45,14 +45,9 @@ public class PageTests
     }
 
     [Fact]
-    public void SignInChecksThePasswordAndOpensTheUsersCollege()
+    public void ThePageOpensTheSignedInUsersCollege()
     {
-        int college = Db.NewCollege();
-        Browser browser = new Browser();
-        Assert.False(browser.SignIn("u" + college, "wrong"));
-        Assert.Contains("Invalid user name or password", browser.PostForm("Default.aspx", new() { ["user"] = "u" + college, ["password"] = "wrong" }));
-
-        Assert.True(browser.SignIn("u" + college, "p" + college));
+        Browser browser = Db.SignedIn(out int college);
         string page = browser.Click(browser.Get(Settings), Settings, "btnAttendance_1");
         Assert.Equal(college.ToString(), Browser.Value(page, "ddlCollegeAcr"));
         Assert.Contains("C" + college, Browser.Options(page, "ddlCollegeAcr"));

@@ -1,5 +1,6 @@
 // Stand-in for AjaxControlToolkit, which NuGet does not serve: the three extenders the pages use,
-// with only the members they set. Each writes a few lines of script after its target control.
+// with only the members they set. The popup and filter extenders write a few lines of script
+// after their target control.
 using System;
 using System.Collections.Generic;
 using System.Web.UI;
@@ -7,13 +8,13 @@ using System.Web.UI.WebControls;
 
 namespace AjaxControlToolkit
 {
-    public enum PopupControlPopupPosition { Center, Top, Left, Bottom, Right }
+    public enum PopupControlPopupPosition { Bottom }
 
     [Flags]
-    public enum FilterTypes { Custom = 1, Numbers = 2, UppercaseLetters = 4, LowercaseLetters = 8 }
+    public enum FilterTypes { Custom = 1, Numbers = 2 }
 
     /// <summary>
-    /// Each extender sets its controls' first state on the server and writes one script of
+    /// Each extender sets its controls' first state on the server and may write one script of
     /// document-wide listeners that find the controls by id when an event comes, so the behaviour
     /// holds after an UpdatePanel replaces them.
     /// </summary>
@@ -34,11 +35,13 @@ namespace AjaxControlToolkit
             return c == null ? id : c.ClientID;
         }
 
-        protected abstract string Script();
+        /// <summary>The extender's listeners, or null where it needs none.</summary>
+        protected virtual string Script() { return null; }
 
         protected override void Render(HtmlTextWriter writer)
         {
-            writer.Write("<script type=\"text/javascript\">(function(){var id='" + ClientIdOf(TargetControlID) + "';" + Script() + "})();</script>");
+            if (Script() != null)
+                writer.Write("<script type=\"text/javascript\">(function(){var id='" + ClientIdOf(TargetControlID) + "';" + Script() + "})();</script>");
         }
     }
 
@@ -76,15 +79,13 @@ namespace AjaxControlToolkit
         protected override string Script()
         {
             string allowed = ((FilterType & FilterTypes.Custom) != 0 ? ValidChars ?? "" : "")
-                + ((FilterType & FilterTypes.Numbers) != 0 ? "0123456789" : "")
-                + ((FilterType & FilterTypes.UppercaseLetters) != 0 ? "ABCDEFGHIJKLMNOPQRSTUVWXYZ" : "")
-                + ((FilterType & FilterTypes.LowercaseLetters) != 0 ? "abcdefghijklmnopqrstuvwxyz" : "");
+                + ((FilterType & FilterTypes.Numbers) != 0 ? "0123456789" : "");
             return "var a='" + allowed.Replace("\\", "\\\\").Replace("'", "\\'") + "';"
                 + "document.addEventListener('keypress',function(e){if(e.target.id===id&&e.key.length==1&&a.indexOf(e.key)<0)e.preventDefault();});";
         }
     }
 
-    /// <summary>Lets a date be typed in Format: shows the format in the empty box and marks a text that does not fit it.</summary>
+    /// <summary>Lets a date be typed in Format: shows the format in the empty box.</summary>
     public class CalendarExtender : ExtenderBase
     {
         public string Format { get; set; }
@@ -95,12 +96,6 @@ namespace AjaxControlToolkit
             WebControl target = Find(TargetControlID) as WebControl;
             if (target != null)
                 target.Attributes["placeholder"] = Format;
-        }
-
-        protected override string Script()
-        {
-            string pattern = System.Text.RegularExpressions.Regex.Replace(Format ?? "", "[dMy]", "\\d").Replace("/", "\\/");
-            return "document.addEventListener('change',function(e){var t=e.target;if(t.id===id)t.style.borderColor=(t.value==''||/^" + pattern + "$/.test(t.value))?'':'red';});";
         }
     }
 }

@@ -11,7 +11,7 @@ using System.Web.UI.WebControls;
 
 namespace FarPoint.Web.Spread
 {
-    public enum ScrollBarPolicy { AsNeeded, Always, Never }
+    public enum ScrollBarPolicy { Never }
 
     public class CommandBarInfo
     {
@@ -26,7 +26,6 @@ namespace FarPoint.Web.Spread
         public string Text = "";
         public bool Locked;
         public object Tag;
-        public string Value { get { return Text; } set { Text = value ?? ""; } }
     }
 
     public class CellGrid

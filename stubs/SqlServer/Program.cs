@@ -83,7 +83,6 @@ namespace SqlServerStandIn
                         case 0x10: Login(reply); break;
                         case 0x01: Batch(message, reply); break;
                         case 0x03: Rpc(message, reply); break;
-                        case 0x06: reply.Done(0xFD, 0x20, 0); break;
                         default: reply.Done(0xFD, 0, 0); break;
                     }
                     Send(reply.ToArray());
@@ -196,9 +195,8 @@ namespace SqlServerStandIn
         private void Rpc(byte[] message, TdsWriter reply)
         {
             TdsReader reader = new TdsReader(message, SkipAllHeaders(message));
-            ushort nameLength = reader.UShort();
-            if (nameLength == 0xFFFF) reader.UShort(); else reader.Skip(nameLength * 2);
-            reader.UShort();
+            // 0xFFFF and the number of sp_executesql, then the option flags.
+            reader.Skip(6);
             List<KeyValuePair<string, object>> parameters = new List<KeyValuePair<string, object>>();
             while (!reader.End)
             {
@@ -286,50 +284,19 @@ namespace SqlServerStandIn
             switch (type)
             {
                 case 0xE7: // NVARCHAR
-                case 0xA7: // VARCHAR
                     {
                         ushort max = UShort();
                         Skip(5);
-                        Encoding encoding = type == 0xE7 ? Encoding.Unicode : Encoding.UTF8;
-                        if (max == 0xFFFF) return Plp(encoding);
+                        if (max == 0xFFFF) return Plp();
                         ushort length = UShort();
-                        return length == 0xFFFF ? null : encoding.GetString(Take(length));
-                    }
-                case 0x63: // NTEXT
-                    {
-                        Int();
-                        Skip(5);
-                        int length = Int();
-                        return length < 0 ? null : Encoding.Unicode.GetString(Take(length));
+                        return length == 0xFFFF ? null : Encoding.Unicode.GetString(Take(length));
                     }
                 case 0x26: // INTN
                     {
                         Byte();
-                        int length = Byte();
-                        switch (length)
-                        {
-                            case 0: return null;
-                            case 1: return (long)Byte();
-                            case 2: return (long)(short)UShort();
-                            case 4: return (long)Int();
-                            default: return BitConverter.ToInt64(Take(8), 0);
-                        }
+                        return Byte() == 0 ? null : (object)(long)Int();
                     }
-                case 0x68: // BITN
-                    {
-                        Byte();
-                        int length = Byte();
-                        return length == 0 ? null : (object)(long)Byte();
-                    }
-                case 0x6D: // FLTN
-                    {
-                        Byte();
-                        int length = Byte();
-                        if (length == 0) return null;
-                        return length == 4 ? BitConverter.ToSingle(Take(4), 0) : BitConverter.ToDouble(Take(8), 0);
-                    }
-                case 0x6A: // DECIMALN
-                case 0x6C: // NUMERICN
+                case 0x6C: // NUMERICN, as SqlClient sends a decimal
                     {
                         Byte();
                         Byte();
@@ -343,24 +310,12 @@ namespace SqlServerStandIn
                         for (int i = 0; i < scale; i++) value /= 10;
                         return (double)(positive ? value : -value);
                     }
-                case 0x6F: // DATETIMN
-                    {
-                        Byte();
-                        int length = Byte();
-                        if (length == 0) return null;
-                        DateTime day = new DateTime(1900, 1, 1);
-                        if (length == 4)
-                            return day.AddDays(UShort()).AddMinutes(UShort()).ToString("yyyy-MM-dd HH:mm:ss");
-                        int days = Int();
-                        int ticks = Int();
-                        return day.AddDays(days).AddMilliseconds(ticks * 10.0 / 3).ToString("yyyy-MM-dd HH:mm:ss");
-                    }
                 default:
                     throw new NotSupportedException("parameter type 0x" + type.ToString("X2"));
             }
         }
 
-        private string Plp(Encoding encoding)
+        private string Plp()
         {
             ulong total = BitConverter.ToUInt64(Take(8), 0);
             if (total == ulong.MaxValue) return null;
@@ -368,7 +323,7 @@ namespace SqlServerStandIn
             int chunk;
             while ((chunk = Int()) != 0)
                 value.Write(Take(chunk), 0, chunk);
-            return encoding.GetString(value.ToArray());
+            return Encoding.Unicode.GetString(value.ToArray());
         }
     }
 
@@ -398,7 +353,6 @@ namespace SqlServerStandIn
 
         public void Error(string message)
         {
-            if (message.Length > 4000) message = message.Substring(0, 4000);
             byte[] text = Encoding.Unicode.GetBytes(message);
             Byte(0xAA);
             UShort((ushort)(4 + 1 + 1 + 2 + text.Length + 1 + 1 + 4));

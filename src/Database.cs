@@ -7,7 +7,7 @@ using System.Data.SqlClient;
 /// Runs the pages' SQL through SqlClient on the "Security" connection string. Values are passed
 /// as name/value pairs and sent as parameters. Settings are kept per college in security_settings.
 /// </summary>
-public class DAccess
+public class Database
 {
     private static SqlCommand Command(SqlConnection connection, string sql, object[] nameValues)
     {
