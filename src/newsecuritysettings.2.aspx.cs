@@ -182,7 +182,7 @@ public partial class NewSecuritySettings : System.Web.UI.Page
         Fill(cblbatyr, years, null, false);
         Tick(cblbatyr, Setting("AttendanceBatchYears"));
         Summarize(cbbatyr, cblbatyr, txtbatyr, "Batch");
-        UpdatePanel10.Visible = cbatndbatyr.Checked;
+        txtbatyr.Enabled = cbatndbatyr.Checked;
         Fill(ddlbatch, years, null, false);
         ddlbatch_SelectedIndexChanged(ddlbatch, EventArgs.Empty);
         Fill(ddlCollegeAcr, Colleges(), collegeCode, false);
@@ -191,7 +191,7 @@ public partial class NewSecuritySettings : System.Web.UI.Page
 
     protected void cbatndbatyr_OnCheckedChanged(object sender, EventArgs e)
     {
-        UpdatePanel10.Visible = cbatndbatyr.Checked;
+        txtbatyr.Enabled = cbatndbatyr.Checked;
     }
 
     protected void cbbatyr_CheckedChanged(object sender, EventArgs e)
@@ -220,6 +220,7 @@ public partial class NewSecuritySettings : System.Web.UI.Page
             "@college", collegeCode, "@batch", ddlbatch.SelectedValue), null, false);
         Summarize(chkDegree, cblDegree, txtDegree, "Degree");
         BindBranch();
+        BindSem();
     }
 
     protected void chkDegree_CheckedChanged(object sender, EventArgs e)
@@ -248,27 +249,26 @@ public partial class NewSecuritySettings : System.Web.UI.Page
         Fill(cblBranch, branches, null, false);
         Tick(cblBranch, ticked);
         Summarize(chkBranch, cblBranch, txtBranch, "Branch");
-        BindSem();
     }
 
     protected void chkBranch_CheckedChanged(object sender, EventArgs e)
     {
         CheckAll(chkBranch, cblBranch, txtBranch, "Branch");
-        BindSem();
     }
 
     protected void cblBranch_SelectedIndexChanged(object sender, EventArgs e)
     {
         Summarize(chkBranch, cblBranch, txtBranch, "Branch");
-        BindSem();
     }
 
-    /// <summary>Offers the semesters up to the largest semester count of the ticked branches.</summary>
+    /// <summary>
+    /// Offers the semesters up to the largest semester count of the chosen batch's branches. ddlsem
+    /// is outside the degree and branch update panels, so it is filled on the batch's full postback.
+    /// </summary>
     private void BindSem()
     {
-        int semesters = 0;
-        foreach (ListItem branch in cblBranch.Items.Cast<ListItem>().Where(i => i.Selected))
-            semesters = Math.Max(semesters, Convert.ToInt32("0" + db.GetValue("select no_of_sem from degree where degree_code=@degree", "@degree", branch.Value)));
+        int semesters = Convert.ToInt32("0" + db.GetValue("select max(d.no_of_sem) from batch b join degree d on d.degree_code=b.degree_code where d.college_code=@college and b.batch_year=@batch",
+            "@college", collegeCode, "@batch", ddlbatch.SelectedValue));
         ddlsem.Items.Clear();
         for (int sem = 1; sem <= semesters; sem++)
             ddlsem.Items.Add(sem.ToString());

@@ -12,9 +12,9 @@ public class AttendanceTests
     {
         Browser browser = Db.SignedIn(out _);
         string page = Open(browser);
-        Assert.DoesNotContain("ctl00_MainContent_txtbatyr", page);
+        Assert.DoesNotContain(Browser.Prefix + "txtbatyr", Browser.Fields(page).Keys);
         page = browser.Post(page, Path, "cbatndbatyr", ("cbatndbatyr", "on"));
-        Assert.Contains("ctl00_MainContent_txtbatyr", page);
+        Assert.Contains(Browser.Prefix + "txtbatyr", Browser.Fields(page).Keys);
         page = browser.Post(page, Path, "cblbatyr$1", Browser.Item(page, "cblbatyr", 1));
         Assert.Equal("2024", Browser.Value(page, "txtbatyr"));
         page = browser.Click(page, Path, "btnAttendance", ("chkRedo", "on"), ("txtOdlock", "5"), ("chkotp", "on"));
@@ -51,11 +51,11 @@ public class AttendanceTests
     {
         Browser browser = Db.SignedIn(out int college);
         string page = browser.Post(Open(browser), Path, "ddlbatch", ("ddlbatch", "2024"));
+        Assert.Equal(Enumerable.Range(1, 8).Select(i => i.ToString()), Browser.Options(page, "ddlsem"));
         page = browser.Post(page, Path, "cblDegree$0", Browser.Item(page, "cblDegree", 0));
         Assert.Contains("B.E.-CSE", page);
         page = browser.Post(page, Path, "chkBranch", ("chkBranch", "on"));
         Assert.Equal("Branch (2)", Browser.Value(page, "txtBranch"));
-        Assert.Equal(Enumerable.Range(1, 8).Select(i => i.ToString()), Browser.Options(page, "ddlsem"));
         page = browser.Click(page, Path, "btnSaveSem", ("ddlsem", "7"));
         Assert.Equal("Saved successfully", Browser.TextOf(page, "lbl_alert"));
 
