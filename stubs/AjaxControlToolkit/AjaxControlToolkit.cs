@@ -40,8 +40,9 @@ namespace AjaxControlToolkit
 
         protected override void Render(HtmlTextWriter writer)
         {
-            if (Script() != null)
-                writer.Write("<script type=\"text/javascript\">(function(){var id='" + ClientIdOf(TargetControlID) + "';" + Script() + "})();</script>");
+            string script = Script();
+            if (script != null)
+                writer.Write("<script type=\"text/javascript\">(function(){var id='" + ClientIdOf(TargetControlID) + "';" + script + "})();</script>");
         }
     }
 
