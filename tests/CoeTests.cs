@@ -15,6 +15,7 @@ public class CoeTests
     {
         Browser browser = Db.SignedIn(out int college);
         string page = OpenExam(browser);
+        Assert.True(Browser.IsChecked(page, "RadioButton1") && !Browser.IsChecked(page, "RadioButton2"));
         Assert.Equal(new[] { "2024", "2025" }, new[] { Browser.Item(page, "CheckBoxList1", 0).Value, Browser.Item(page, "CheckBoxList1", 1).Value });
         page = browser.Post(page, Path, "CheckBox2", ("CheckBox2", "on"));
         Assert.Equal("Batch (2)", Browser.Value(page, "TextBox1"));

@@ -256,7 +256,7 @@ namespace ASP {
             @__ctrl.Font.Bold = true;
             @__ctrl.Font.Names = new string[] {
                 "Book Antiqua"};
-            @__ctrl.Checked = true;
+            @__ctrl.Checked = false;
             @__ctrl.GroupName = "report";
             return @__ctrl;
         }
